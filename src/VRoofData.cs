@@ -8,8 +8,7 @@ using UnityEngine;
 public class VRoofData {
 /// <summary>
 /// Must equal the number of info slots filled below, 0 through 40. A higher value leaves null slots
-/// at the end, and a lower one makes the last assignments throw IndexOutOfRangeException. Two anim
-/// entries also use it as a coordinate, so changing it moves those sprites.
+/// at the end, and a lower one makes the last assignments throw IndexOutOfRangeException.
 /// </summary>
 public const int NUM_ROOFS = 41;
 /// <summary>
@@ -174,8 +173,7 @@ data["anims"] = list = new List<DSO>();
 // 0.02 is the shortest frame time in the catalogue.
 list.Add(new DSO { {"element", "propeller"} , {"x", 62} , {"y", 7} , {"ftime", 0.02f} });
 list.Add(new DSO { {"element", "propellerb"} , {"x", 2} , {"y", 16} , {"ftime", 0.02f} });
-// y is given as NUM_ROOFS, so this sprite sits at y 41 only while the catalogue holds 41 roofs.
-list.Add(new DSO { {"element", "bityawnb"} , {"x", 63} , {"y", NUM_ROOFS} , {"ftime", 1f } , {"frontlayer", 1} , {"loopdelay", new float[]{4f, 16f}} });
+list.Add(new DSO { {"element", "bityawnb"} , {"x", 63} , {"y", 41} , {"ftime", 1f } , {"frontlayer", 1} , {"loopdelay", new float[]{4f, 16f}} });
 list.Add(new DSO { {"element", "bitblinkd"} , {"x", 63} , {"y", 38} , {"ftime", 0.25f} , {"frontlayer", 1} , {"loopdelay", new float[]{1f, 8f}} });
 list.Add(new DSO { {"element", "bitblinkg"} , {"x", 75} , {"y", 38} , {"ftime", 0.25f} , {"frontlayer", 1} , {"loopdelay", new float[]{1f, 8f}} });
 list.Add(new DSO { {"element", "blimplight"} , {"x", 6} , {"y", 77} , {"ftime", 1f } });
@@ -393,8 +391,7 @@ list.Add(new DSO { {"element", "watertube"} , {"x", 43} , {"y", 68} , {"ftime", 
 list.Add(new DSO { {"element", "watertube"} , {"x", 43} , {"y", 105} , {"ftime", 0.12f} });
 list.Add(new DSO { {"element", "waterspill"} , {"x", 55} , {"y", 138} , {"ftime", 0.12f} });
 list.Add(new DSO { {"element", "slideguy"} , {"x", 44} , {"y", 136} , {"ftime", 0.1f} });
-// x is given as NUM_ROOFS, so this sprite sits at x 41 only while the catalogue holds 41 roofs.
-list.Add(new DSO { {"element", "slidelines"} , {"x", NUM_ROOFS} , {"y", 129} , {"ftime", 0.1f} });
+list.Add(new DSO { {"element", "slidelines"} , {"x", 41} , {"y", 129} , {"ftime", 0.1f} });
 
 info[38] = data = new DSO();
 data["name"] = "Tree";
