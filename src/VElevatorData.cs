@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+
 public class VElevatorData
 {
 	public const int NUM_ELEVATORS = 15;
@@ -20,11 +22,11 @@ public class VElevatorData
 		dSO2["buxcost"] = 1;
 		// Every entry uses a yoffset of -12.
 		dSO2["yoffset"] = -12f;
-		dSO2["anims"] = new System.Collections.Generic.List<DSO>();
-		System.Collections.Generic.List<DSO> anims;
+		dSO2["anims"] = new List<DSO>();
+		List<DSO> anims;
 		// Animation entries are appended to the list read back from "anims", not to a separate
 		// copy built on the side.
-		System.Collections.Generic.List<DSO> list = (anims = (System.Collections.Generic.List<DSO>)dSO2["anims"]);
+		anims = (List<DSO>)dSO2["anims"];
 		dSO = new DSO();
 		dSO.Add("element", "elevatorflicker");
 		dSO.Add("x", 0);
@@ -37,8 +39,7 @@ public class VElevatorData
 			0.25f,
 			20f
 		});
-		list.Add(dSO);
-		System.Collections.Generic.List<DSO> list2 = anims;
+		anims.Add(dSO);
 		dSO = new DSO();
 		dSO.Add("element", "sparks");
 		dSO.Add("x", 2);
@@ -51,41 +52,40 @@ public class VElevatorData
 			3f,
 			20f
 		});
-		list2.Add(dSO);
+		anims.Add(dSO);
 		info[1] = (dSO = new DSO());
 		dSO2 = dSO;
 		dSO2["name"] = "Steel Series SE";
 		dSO2["buxcost"] = 1000;
 		dSO2["yoffset"] = -12f;
-		dSO2["anims"] = new System.Collections.Generic.List<DSO>();
-		System.Collections.Generic.List<DSO> list3 = (anims = (System.Collections.Generic.List<DSO>)dSO2["anims"]);
+		dSO2["anims"] = new List<DSO>();
+		anims = (List<DSO>)dSO2["anims"];
 		dSO = new DSO();
 		dSO.Add("element", "elevator1anim");
 		dSO.Add("x", 0);
 		dSO.Add("y", 19);
 		dSO.Add("ftime", 1f);
-		list3.Add(dSO);
+		anims.Add(dSO);
 		info[2] = (dSO = new DSO());
 		dSO2 = dSO;
 		dSO2["name"] = "Pullman Prestige";
 		dSO2["buxcost"] = 2000;
 		dSO2["yoffset"] = -12f;
-		dSO2["anims"] = new System.Collections.Generic.List<DSO>();
-		System.Collections.Generic.List<DSO> list4 = (anims = (System.Collections.Generic.List<DSO>)dSO2["anims"]);
+		dSO2["anims"] = new List<DSO>();
+		anims = (List<DSO>)dSO2["anims"];
 		dSO = new DSO();
 		dSO.Add("element", "elevator2anim");
 		dSO.Add("x", 3);
 		dSO.Add("y", 52);
 		dSO.Add("ftime", 0.25f);
-		list4.Add(dSO);
+		anims.Add(dSO);
 		info[3] = (dSO = new DSO());
 		dSO2 = dSO;
 		dSO2["name"] = "Litestripe 3000";
 		dSO2["buxcost"] = 3000;
 		dSO2["yoffset"] = -12f;
-		dSO2["anims"] = new System.Collections.Generic.List<DSO>();
-		System.Collections.Generic.List<DSO> anims2;
-		System.Collections.Generic.List<DSO> list5 = (anims2 = (System.Collections.Generic.List<DSO>)dSO2["anims"]);
+		dSO2["anims"] = new List<DSO>();
+		anims = (List<DSO>)dSO2["anims"];
 		dSO = new DSO();
 		dSO.Add("element", "elevator3neon");
 		dSO.Add("x", 0);
@@ -93,32 +93,29 @@ public class VElevatorData
 		// This layer has no ftime, only cyclecolor and additive.
 		dSO.Add("cyclecolor", 8f);
 		dSO.Add("additive", true);
-		list5.Add(dSO);
+		anims.Add(dSO);
 		info[4] = (dSO = new DSO());
 		dSO2 = dSO;
 		dSO2["name"] = "Disco Lift";
 		dSO2["buxcost"] = 5000;
 		dSO2["yoffset"] = -12f;
-		dSO2["anims"] = new System.Collections.Generic.List<DSO>();
-		System.Collections.Generic.List<DSO> anims3;
-		System.Collections.Generic.List<DSO> list6 = (anims3 = (System.Collections.Generic.List<DSO>)dSO2["anims"]);
+		dSO2["anims"] = new List<DSO>();
+		anims = (List<DSO>)dSO2["anims"];
 		dSO = new DSO();
 		dSO.Add("element", "elevator4floor");
 		dSO.Add("x", 2);
 		dSO.Add("y", 53);
 		dSO.Add("ftime", 0.35f);
-		list6.Add(dSO);
-		System.Collections.Generic.List<DSO> list7 = anims3;
+		anims.Add(dSO);
 		dSO = new DSO();
 		dSO.Add("element", "discoball");
 		dSO.Add("x", 5);
 		dSO.Add("y", 12);
 		dSO.Add("ftime", 0.2f);
-		list7.Add(dSO);
+		anims.Add(dSO);
 		// This second discoball has the same element, position and ftime as the one above and adds
 		// only additive and cyclecolor. Keep the shared values equal so the two layers stay on top
 		// of each other.
-		System.Collections.Generic.List<DSO> list8 = anims3;
 		dSO = new DSO();
 		dSO.Add("element", "discoball");
 		dSO.Add("x", 5);
@@ -126,8 +123,7 @@ public class VElevatorData
 		dSO.Add("ftime", 0.2f);
 		dSO.Add("additive", true);
 		dSO.Add("cyclecolor", 8f);
-		list8.Add(dSO);
-		System.Collections.Generic.List<DSO> list9 = anims3;
+		anims.Add(dSO);
 		dSO = new DSO();
 		dSO.Add("element", "elevator4color");
 		dSO.Add("x", 2);
@@ -136,7 +132,7 @@ public class VElevatorData
 		dSO.Add("additive", true);
 		dSO.Add("ftime", 0.08f);
 		dSO.Add("cyclecolor", 8f);
-		list9.Add(dSO);
+		anims.Add(dSO);
 		info[5] = (dSO = new DSO());
 		dSO2 = dSO;
 		dSO2["name"] = "Egyptian Lift";
@@ -144,16 +140,14 @@ public class VElevatorData
 		// costs 500.
 		dSO2["buxcost"] = 4000;
 		dSO2["yoffset"] = -12f;
-		dSO2["anims"] = new System.Collections.Generic.List<DSO>();
-		System.Collections.Generic.List<DSO> anims4;
-		System.Collections.Generic.List<DSO> list10 = (anims4 = (System.Collections.Generic.List<DSO>)dSO2["anims"]);
+		dSO2["anims"] = new List<DSO>();
+		anims = (List<DSO>)dSO2["anims"];
 		dSO = new DSO();
 		dSO.Add("element", "torch");
 		dSO.Add("x", 2);
 		dSO.Add("y", 27);
 		dSO.Add("ftime", 0.13f);
-		list10.Add(dSO);
-		System.Collections.Generic.List<DSO> list11 = anims4;
+		anims.Add(dSO);
 		dSO = new DSO();
 		dSO.Add("element", "torch");
 		dSO.Add("x", 24);
@@ -162,50 +156,46 @@ public class VElevatorData
 		// Same element, y and ftime as the first torch; only x and startframe differ, so the two
 		// torches do not show the same frame at once.
 		dSO.Add("startframe", 4);
-		list11.Add(dSO);
+		anims.Add(dSO);
 		info[6] = (dSO = new DSO());
 		dSO2 = dSO;
 		dSO2["name"] = "NB200 Commercial Lift";
 		dSO2["buxcost"] = 500;
 		dSO2["yoffset"] = -12f;
-		dSO2["anims"] = new System.Collections.Generic.List<DSO>();
-		System.Collections.Generic.List<DSO> anims5;
-		System.Collections.Generic.List<DSO> list12 = (anims5 = (System.Collections.Generic.List<DSO>)dSO2["anims"]);
+		dSO2["anims"] = new List<DSO>();
+		anims = (List<DSO>)dSO2["anims"];
 		dSO = new DSO();
 		dSO.Add("element", "elevlight");
 		dSO.Add("x", 7);
 		dSO.Add("y", 17);
 		dSO.Add("ftime", 0.13f);
-		list12.Add(dSO);
+		anims.Add(dSO);
 		info[7] = (dSO = new DSO());
 		dSO2 = dSO;
 		dSO2["name"] = "Insta-Lift 200 SE";
 		dSO2["buxcost"] = 1000;
 		dSO2["yoffset"] = -12f;
-		dSO2["anims"] = new System.Collections.Generic.List<DSO>();
-		System.Collections.Generic.List<DSO> anims6;
-		System.Collections.Generic.List<DSO> list13 = (anims6 = (System.Collections.Generic.List<DSO>)dSO2["anims"]);
+		dSO2["anims"] = new List<DSO>();
+		anims = (List<DSO>)dSO2["anims"];
 		dSO = new DSO();
 		dSO.Add("element", "elevstrip");
 		dSO.Add("x", 7);
 		dSO.Add("y", 17);
 		dSO.Add("ftime", 0.13f);
-		list13.Add(dSO);
+		anims.Add(dSO);
 		info[8] = (dSO = new DSO());
 		dSO2 = dSO;
 		dSO2["name"] = "Ultra-Lift 3000 Extreme";
 		dSO2["buxcost"] = 5000;
 		dSO2["yoffset"] = -12f;
-		dSO2["anims"] = new System.Collections.Generic.List<DSO>();
-		System.Collections.Generic.List<DSO> anims7;
-		System.Collections.Generic.List<DSO> list14 = (anims7 = (System.Collections.Generic.List<DSO>)dSO2["anims"]);
+		dSO2["anims"] = new List<DSO>();
+		anims = (List<DSO>)dSO2["anims"];
 		dSO = new DSO();
 		dSO.Add("element", "goldstrip");
 		dSO.Add("x", 7);
 		dSO.Add("y", 17);
 		dSO.Add("ftime", 0.13f);
-		list14.Add(dSO);
-		System.Collections.Generic.List<DSO> list15 = anims7;
+		anims.Add(dSO);
 		dSO = new DSO();
 		dSO.Add("element", "goldshine");
 		dSO.Add("x", 0);
@@ -216,49 +206,44 @@ public class VElevatorData
 			4f,
 			20f
 		});
-		list15.Add(dSO);
+		anims.Add(dSO);
 		info[9] = (dSO = new DSO());
 		dSO2 = dSO;
 		dSO2["name"] = "Infini-lift lightspeed";
 		dSO2["buxcost"] = 5000;
 		dSO2["yoffset"] = -12f;
-		dSO2["anims"] = new System.Collections.Generic.List<DSO>();
-		System.Collections.Generic.List<DSO> anims8;
-		System.Collections.Generic.List<DSO> list16 = (anims8 = (System.Collections.Generic.List<DSO>)dSO2["anims"]);
+		dSO2["anims"] = new List<DSO>();
+		anims = (List<DSO>)dSO2["anims"];
 		dSO = new DSO();
 		dSO.Add("element", "bluring");
 		dSO.Add("x", 4);
 		dSO.Add("y", 5);
 		dSO.Add("ftime", 0.1f);
-		list16.Add(dSO);
-		System.Collections.Generic.List<DSO> list17 = anims8;
+		anims.Add(dSO);
 		dSO = new DSO();
 		dSO.Add("element", "bluring");
 		dSO.Add("x", 21);
 		dSO.Add("y", 5);
 		dSO.Add("ftime", 0.1f);
-		list17.Add(dSO);
-		System.Collections.Generic.List<DSO> list18 = anims8;
+		anims.Add(dSO);
 		dSO = new DSO();
 		dSO.Add("element", "blubars");
 		dSO.Add("x", 9);
 		dSO.Add("y", 9);
 		dSO.Add("ftime", 0.1f);
-		list18.Add(dSO);
-		System.Collections.Generic.List<DSO> list19 = anims8;
+		anims.Add(dSO);
 		dSO = new DSO();
 		dSO.Add("element", "blublink");
 		dSO.Add("x", 4);
 		dSO.Add("y", 17);
 		dSO.Add("ftime", 0.25f);
-		list19.Add(dSO);
-		System.Collections.Generic.List<DSO> list20 = anims8;
+		anims.Add(dSO);
 		dSO = new DSO();
 		dSO.Add("element", "bludoor");
 		dSO.Add("x", 5);
 		dSO.Add("y", 51);
 		dSO.Add("ftime", 0.05f);
-		list20.Add(dSO);
+		anims.Add(dSO);
 		// Entries 10 to 13 get an empty "anims" list, not a missing key, so every entry carries
 		// "anims".
 		info[10] = (dSO = new DSO());
@@ -266,19 +251,19 @@ public class VElevatorData
 		dSO2["name"] = "Glass Lift";
 		dSO2["buxcost"] = 5000;
 		dSO2["yoffset"] = -12f;
-		dSO2["anims"] = new System.Collections.Generic.List<DSO>();
+		dSO2["anims"] = new List<DSO>();
 		info[11] = (dSO = new DSO());
 		dSO2 = dSO;
 		dSO2["name"] = "Police Box";
 		dSO2["buxcost"] = 5000;
 		dSO2["yoffset"] = -12f;
-		dSO2["anims"] = new System.Collections.Generic.List<DSO>();
+		dSO2["anims"] = new List<DSO>();
 		info[12] = (dSO = new DSO());
 		dSO2 = dSO;
 		dSO2["name"] = "Metal Cage";
 		dSO2["buxcost"] = 500;
 		dSO2["yoffset"] = -12f;
-		dSO2["anims"] = new System.Collections.Generic.List<DSO>();
+		dSO2["anims"] = new List<DSO>();
 		info[13] = (dSO = new DSO());
 		dSO2 = dSO;
 		dSO2["name"] = "Halloween Lift";
@@ -286,21 +271,21 @@ public class VElevatorData
 		dSO2["holiday"] = "Halloween";
 		dSO2["buxcost"] = 9000;
 		dSO2["yoffset"] = -12f;
-		dSO2["anims"] = new System.Collections.Generic.List<DSO>();
+		dSO2["anims"] = new List<DSO>();
 		info[14] = (dSO = new DSO());
 		dSO2 = dSO;
 		dSO2["name"] = "Holiday Lift";
 		dSO2["holiday"] = "The Holidays";
 		dSO2["buxcost"] = 9000;
 		dSO2["yoffset"] = -12f;
-		dSO2["anims"] = new System.Collections.Generic.List<DSO>();
-		System.Collections.Generic.List<DSO> list21 = (System.Collections.Generic.List<DSO>)dSO2["anims"];
+		dSO2["anims"] = new List<DSO>();
+		anims = (List<DSO>)dSO2["anims"];
 		dSO = new DSO();
 		dSO.Add("element", "xmaslift");
 		dSO.Add("x", 0);
 		dSO.Add("y", 85);
 		dSO.Add("ftime", 0.5f);
-		list21.Add(dSO);
+		anims.Add(dSO);
 	}
 
 	/// <summary>
